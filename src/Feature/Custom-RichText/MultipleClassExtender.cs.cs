@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Sitecore.Shell.Controls.RichTextEditor;
 using Telerik.Web.UI;
-using Sitecore.Shell.Applications.ContentEditor;
 
 namespace MELRORIX.Foundation.RichText
 {

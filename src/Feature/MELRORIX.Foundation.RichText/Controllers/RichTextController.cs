@@ -1,7 +1,5 @@
 using Sitecore.Data;
-using Sitecore.Data.Fields;
 using Sitecore.Data.Items;
-using Sitecore.Globalization;
 using Sitecore.Shell.Controls.RichTextEditor;
 using Telerik.Web.UI;
 
